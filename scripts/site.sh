@@ -26,7 +26,7 @@ serve() {
     fi
     runuser -u postgres -- "$pg/pg_ctl" -D "$run/pgdata" -l "$run/pgdata/postgres.log" -w \
         -o "-p $pgport -k '' -c listen_addresses=127.0.0.1" start >/dev/null
-    local psql="psql -h 127.0.0.1 -p $pgport -U postgres -v ON_ERROR_STOP=1 -q"
+    local psql="env PGOPTIONS=--client-min-messages=warning psql -h 127.0.0.1 -p $pgport -U postgres -v ON_ERROR_STOP=1 -q"
     $psql -tAc "SELECT 1 FROM pg_database WHERE datname = 'bbmaster'" | grep -q 1 || $psql -c "CREATE DATABASE bbmaster"
     $psql -d bbmaster -f "$dir/App_Data/schema.sql"
 

@@ -19,6 +19,8 @@ namespace BBMASTER.WEB.Form.Configaration
                 Response.Redirect("Login.aspx");
             }
 
+            gvList.RowDataBound += gvList_RowDataBound;
+
             if (!IsPostBack)
             {
                 CommonFuntion.EnableControl(UpdatePanel1);
@@ -111,6 +113,16 @@ namespace BBMASTER.WEB.Form.Configaration
         {
             gvList.PageIndex = e.NewPageIndex;
             BindList();
+        }
+
+        // The SL column shows the row's place across all pages. Mono counts a row's DataItemIndex
+        // from the top of the page it is on, so the number is written again from the page index.
+        private void gvList_RowDataBound(object sender, GridViewRowEventArgs e)
+        {
+            if (e.Row.RowType == DataControlRowType.DataRow)
+            {
+                ((DataBoundLiteralControl)e.Row.Cells[0].Controls[0]).SetDataBoundString(0, (gvList.PageIndex * gvList.PageSize + e.Row.RowIndex + 1).ToString());
+            }
         }
 
         private void BindList()

@@ -56,7 +56,7 @@ namespace BBMASTER.WEB.Form.Configaration
 
             if (txtParamaterNo.Text == "")
             {
-                CommonFuntion.PopUpMessage("Please write Function Name");
+                CommonFuntion.PopUpMessage("Please write Parameter No");
                 txtParamaterNo.Focus();
                 return;
             }
@@ -83,7 +83,7 @@ namespace BBMASTER.WEB.Form.Configaration
 
             if (txtMessage.Text == "")
             {
-                CommonFuntion.PopUpMessage("Please write Worklist Name");
+                CommonFuntion.PopUpMessage("Please write Message");
                 txtMessage.Focus();
                 return;
             }
@@ -134,7 +134,7 @@ namespace BBMASTER.WEB.Form.Configaration
 
             if (txtParamaterNo.Text == "")
             {
-                CommonFuntion.PopUpMessage("Please write Function Name");
+                CommonFuntion.PopUpMessage("Please write Parameter No");
                 txtParamaterNo.Focus();
                 return;
             }
@@ -158,7 +158,7 @@ namespace BBMASTER.WEB.Form.Configaration
 
             if (txtMessage.Text == "")
             {
-                CommonFuntion.PopUpMessage("Please write Worklist Name");
+                CommonFuntion.PopUpMessage("Please write Message");
                 txtMessage.Focus();
                 return;
             }
