@@ -57,9 +57,10 @@ http {
 }
 EOF
     nginx -e "$run/nginx-error.log" -c "$run/nginx.conf"
-    # The first request compiles the pages; wait until the site answers.
+    # The first request compiles the pages; wait until the Login page answers 200 (nginx answers 502
+    # until the FastCGI server listens).
     for _ in $(seq 120); do
-        curl -s -o /dev/null -m 60 "http://127.0.0.1:$webport/Form/Configaration/Login.aspx" && return 0
+        curl -sf -o /dev/null -m 60 "http://127.0.0.1:$webport/Form/Configaration/Login.aspx" && return 0
         sleep 1
     done
     echo "the site did not answer; see $run/fastcgi.log" >&2

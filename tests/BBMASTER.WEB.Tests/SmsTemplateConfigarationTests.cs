@@ -43,12 +43,14 @@ namespace BBMASTER.WEB.Tests
             (string, string)[][] refused =
             {
                 Template(""), Template(function, count: ""), Template(function, names: ""),
-                Template(function, status: "-1"), Template(function).Append(("txtMessage", "")).ToArray()
+                Template(function, status: "-1"), Template(function).Where(field => field.Item1 != "txtMessage").ToArray()
             };
             string[] messages = { "Please write Function Name", "Please write Parameter No", "Please write Parameter Internal Name", "Please Select Ac. Status.", "Please write Message" };
 
+            // Each from a new form, so the Message box posts as the page rendered it, untouched.
             for (int i = 0; i < refused.Length; i++)
             {
+                await client.OpenAsync(WebFormsClient.SmsTemplatePage);
                 await client.PostAsync(refused[i]);
                 Assert.Equal(messages[i], client.Alert);
             }
@@ -75,7 +77,7 @@ namespace BBMASTER.WEB.Tests
             Assert.Equal("2", client.Value("txtParamaterNo"));
             Assert.Equal("Name,Amount", client.Value("txtParameterName"));
             Assert.Equal("0", client.Value("ddlActiveStatus"));
-            Assert.Equal("Dear {0}, you paid {1}.", client.Value("txtMessage").Trim());
+            Assert.Equal("Dear {0}, you paid {1}.", client.Value("txtMessage"));
             Assert.NotEqual("0", client.Value("hfId"));
             Assert.True(client.Shows("btnUpdate"));
             Assert.False(client.Shows("btnSave"));
