@@ -54,7 +54,8 @@ namespace BBMASTER.WEB.Form.Configaration
                 return;
             }
 
-            if (txtParamaterNo.Text == "")
+            // An empty box and text that is not a whole number are refused alike.
+            if (!int.TryParse(txtParamaterNo.Text, out _))
             {
                 CommonFuntion.PopUpMessage("Please write Parameter No");
                 txtParamaterNo.Focus();
@@ -132,7 +133,7 @@ namespace BBMASTER.WEB.Form.Configaration
                 return;
             }
 
-            if (txtParamaterNo.Text == "")
+            if (!int.TryParse(txtParamaterNo.Text, out _))
             {
                 CommonFuntion.PopUpMessage("Please write Parameter No");
                 txtParamaterNo.Focus();
@@ -179,8 +180,18 @@ namespace BBMASTER.WEB.Form.Configaration
                 Prop.IsActive = true;
             }
 
+            // The stored template is read before Update because its Function name, which the update
+            // may change, keys the in-memory entry to evict.
+            EmailSmsConfigarationProp oldProp = EmailSmsConfigaration.GetEmailSmsPropData(Prop.Id, EmailOrSms.SMS);
             if (EmailSmsConfigaration.Update(Prop) == true)
             {
+                // Drops the cached templates so later lookups reload the updated one from the store.
+                MemoryCacheManager.Clear("SMSPROP");
+                if (oldProp != null)
+                {
+                    GlobalVarHelper.smsTemplate.Remove(oldProp.Function);
+                }
+
                 DataTable dt = EmailSmsConfigaration.GetData();
                 if (dt != null && dt.Rows.Count > 0)
                 {
