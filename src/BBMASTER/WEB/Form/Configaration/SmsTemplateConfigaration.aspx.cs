@@ -75,7 +75,7 @@ namespace BBMASTER.WEB.Form.Configaration
             }
 
             // "-1" is the dropdown's "nothing chosen" entry, which Reset also restores.
-            if (ddlActiveStatus.SelectedValue.ToString() == "-1")
+            if (ddlActiveStatus.SelectedValue == "-1")
             {
                 CommonFuntion.PopUpMessage("Please Select Ac. Status.");
                 ddlActiveStatus.Focus();
@@ -101,7 +101,7 @@ namespace BBMASTER.WEB.Form.Configaration
 
             // Inactive unless the dropdown value is exactly "1".
             Prop.IsActive = false;
-            if (ddlActiveStatus.SelectedValue.ToString() == "1")
+            if (ddlActiveStatus.SelectedValue == "1")
             {
                 Prop.IsActive = true;
             }                
@@ -150,7 +150,7 @@ namespace BBMASTER.WEB.Form.Configaration
                 }
             }
 
-            if (ddlActiveStatus.SelectedValue.ToString() == "-1")
+            if (ddlActiveStatus.SelectedValue == "-1")
             {
                 CommonFuntion.PopUpMessage("Please Select Ac. Status.");
                 ddlActiveStatus.Focus();
@@ -175,7 +175,7 @@ namespace BBMASTER.WEB.Form.Configaration
             Prop.Type = EmailOrSms.SMS;
 
             Prop.IsActive = false;
-            if (ddlActiveStatus.SelectedValue.ToString() == "1")
+            if (ddlActiveStatus.SelectedValue == "1")
             {
                 Prop.IsActive = true;
             }
