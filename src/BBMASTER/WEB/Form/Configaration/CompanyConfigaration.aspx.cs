@@ -89,10 +89,10 @@ namespace BBMASTER.WEB.Form.Configaration
             btnSave.Visible = false;
             btnUpdate.Visible = true;
             ImageButton imgBtn = ((ImageButton)sender);
-            GridViewRow gReq = (GridViewRow)imgBtn.NamingContainer;
+            GridViewRow gvRow = (GridViewRow)imgBtn.NamingContainer;
 
             // The grid has no data keys: each row carries its company id in the hidden lblID.
-            int pID = Convert.ToInt32(((Label)gReq.FindControl("lblID")).Text);
+            int pID = Convert.ToInt32(((Label)gvRow.FindControl("lblID")).Text);
             hfId.Value = pID.ToString();
 
             DataRow row = CompanyInfo.GetDataById(pID).Rows[0];

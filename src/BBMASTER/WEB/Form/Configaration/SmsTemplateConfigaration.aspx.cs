@@ -236,11 +236,11 @@ namespace BBMASTER.WEB.Form.Configaration
             btnSave.Visible = false;
             btnUpdate.Visible = true;
             ImageButton imgBtn = ((ImageButton)sender);
-            GridViewRow gReq = (GridViewRow)imgBtn.NamingContainer;
+            GridViewRow gvRow = (GridViewRow)imgBtn.NamingContainer;
 
             // The grid row index selects the matching DataKeys entry; the grid must declare "Id"
             // among its data key names or this lookup fails.
-            int pID = Convert.ToInt32(gvList.DataKeys[gReq.RowIndex].Values["Id"]);
+            int pID = Convert.ToInt32(gvList.DataKeys[gvRow.RowIndex].Values["Id"]);
             // hfId keeps the selected id across the postback so btnUpdate_Click knows which record
             // to update; "0" means nothing is selected.
             hfId.Value = pID.ToString();
@@ -260,9 +260,9 @@ namespace BBMASTER.WEB.Form.Configaration
         protected void btnDelete_Click(object sender, ImageClickEventArgs e)
         {
             ImageButton imgBtn = ((ImageButton)sender);
-            GridViewRow gReq = (GridViewRow)imgBtn.NamingContainer;
+            GridViewRow gvRow = (GridViewRow)imgBtn.NamingContainer;
 
-            int pID = Convert.ToInt32(gvList.DataKeys[gReq.RowIndex].Values["Id"]);
+            int pID = Convert.ToInt32(gvList.DataKeys[gvRow.RowIndex].Values["Id"]);
             hfId.Value = pID.ToString();
 
             
